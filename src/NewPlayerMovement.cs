@@ -13,9 +13,9 @@ public class NewPlayerMovement : MonoBehaviour
 
     void Update()
     {
-        // The step is capped at moveSpeed units per frame, after which the object turns to face
+        // The step is capped at moveSpeed units per second, after which the object turns to face
         // the guide.
-        transform.position = Vector3.MoveTowards(transform.position, Guide.transform.position, moveSpeed);
+        transform.position = Vector3.MoveTowards(transform.position, Guide.transform.position, moveSpeed * Time.deltaTime);
         transform.LookAt(Guide);
     }
 
